@@ -1,0 +1,8 @@
+namespace FFImageLoading.Helpers { }
+
+namespace FFImageLoading.Work
+{
+    public interface IImageLoaderTask { }
+
+    public class ImageLoaderTask<TDecoderContainer, TImageContainer, TImageView> : IImageLoaderTask { }
+}
